@@ -1,0 +1,13 @@
+using System.Web.Mvc;
+using System.Web.Routing;
+
+namespace MvcApplication7
+{
+    public class MvcApplication : System.Web.HttpApplication
+    {
+        protected void Application_Start()
+        {
+            RouteTable.Routes.MapRoute("Default", "{controller}/{action}", new { controller = "Home", action = "Index" });
+        }
+    }
+}
